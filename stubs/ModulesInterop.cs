@@ -1,6 +1,8 @@
 // Stand-in for ModulesInterop, the IO checker host's plug-in library, which cannot be had here.
 // Holds only the members that ET200SModules uses.
 
+using ModulesInterop.ViewCreators.Domain;
+
 namespace ModulesInterop
 {
     /// <summary>
@@ -22,6 +24,7 @@ namespace ModulesInterop
     /// </summary>
     public interface IModuleVisuals
     {
+        void RegisterViewCreator(IModuleViewCreator viewCreator);
     }
 
     /// <summary>
@@ -61,5 +64,7 @@ namespace ModulesInterop.ViewCreators.Domain
     public interface IModuleViewCreator
     {
         IModuleViewCreator RegisterNextCreator(IModuleViewCreator nextCreator);
+
+        IModuleView CreateView(string deviceName, IoCheckerModuleCategory category);
     }
 }

@@ -27,6 +27,18 @@ namespace ModulesInterop.ViewCreators.Creators
             this.nextCreator = nextCreator;
             return nextCreator;
         }
+
+        /// <summary>
+        /// Creates T for this creator's device and category; else asks the next creator, and with none gives null.
+        /// </summary>
+        public virtual IModuleView CreateView(string deviceName, IoCheckerModuleCategory category)
+        {
+            if (deviceName == this.deviceName && category == this.category)
+            {
+                return new T();
+            }
+            return nextCreator?.CreateView(deviceName, category);
+        }
     }
 
     /// <summary>
@@ -37,6 +49,14 @@ namespace ModulesInterop.ViewCreators.Creators
         public UnknownModuleViewCreator(string deviceName, IoCheckerModuleCategory category)
             : base(deviceName, category)
         {
+        }
+
+        /// <summary>
+        /// Creates T for any category of this creator's device.
+        /// </summary>
+        public override IModuleView CreateView(string deviceName, IoCheckerModuleCategory category)
+        {
+            return base.CreateView(deviceName, deviceName == this.deviceName ? this.category : category);
         }
     }
 }

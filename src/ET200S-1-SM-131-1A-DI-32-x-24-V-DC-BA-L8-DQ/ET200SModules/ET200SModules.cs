@@ -19,6 +19,7 @@ namespace ET200SModules
             : base(moduleVisuals, ioTestModuleSettings)
         {
             viewCreator = new ModuleCreatorsFactory().Create();
+            moduleVisuals.RegisterViewCreator(viewCreator);
         }
     }
 }
