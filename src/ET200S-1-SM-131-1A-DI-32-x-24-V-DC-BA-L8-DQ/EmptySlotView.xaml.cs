@@ -4,7 +4,7 @@ using System.Windows.Controls;
 namespace ET200SModules
 {
     /// <summary>
-    /// Interaction logic for EmptySlot.xaml
+    /// Interaction logic for EmptySlotView.xaml
     /// </summary>
     public partial class EmptySlotView : UserControl, IModuleView
     {
